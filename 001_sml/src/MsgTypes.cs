@@ -606,6 +606,14 @@ public partial class MsgTypes
         // be cast back to Types or uint before it is looked up here.
         return GetMsgText((uint)type);
     }
+    /// <summary>
+    /// Maps a code number to its name, the reverse of GetMsgType. A number that no member holds
+    /// gives "", which GetMsgType maps back to 0.
+    /// </summary>
+    static public string GetMsgText(uint code)
+    {
+        return System.Enum.GetName(typeof(Types), (int)code) ?? "";
+    }
 	/// <summary>
 	/// Maps a code name to its number, or returns 0 when the name is not one of the listed cases.
 	/// The result is an int rather than Types, so callers must cast it themselves. Because no enum

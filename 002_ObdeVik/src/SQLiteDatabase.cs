@@ -147,6 +147,14 @@ namespace ObdeVik
         }
 
         /// <summary>
+        /// initialize a data db: only its log tables
+        /// </summary>
+        public void Init(string _DatabasePath)
+        {
+            Init(_DatabasePath, false);
+        }
+
+        /// <summary>
         /// close the db connection
         /// </summary>
         public void Deinit()
@@ -923,16 +931,16 @@ namespace ObdeVik
             else if (tableType == tables.options)
             {
                 rows.SetValue("0", (int)colOptions.id);
-                rows.SetValue("192.168.168.168", (int)colOptions.ip);
+                rows.SetValue("192.168.168.168", (int)colOptions.smgwip);
                 if (defDigest == "true")
-                    rows.SetValue("5555", (int)colOptions.port);
+                    rows.SetValue("5555", (int)colOptions.smgwport);
                 else
-                    rows.SetValue("5556", (int)colOptions.port);
-                rows.SetValue("", (int)colOptions.passwd);
-                rows.SetValue("", (int)colOptions.client);
-                rows.SetValue("60", (int)colOptions.timeout);
-                rows.SetValue("true", (int)colOptions.synctime);
-                rows.SetValue("100", (int)colOptions.retries);
+                    rows.SetValue("5556", (int)colOptions.smgwport);
+                rows.SetValue("", (int)colOptions.certpfx);
+                rows.SetValue("", (int)colOptions.evpid);
+                rows.SetValue("60", (int)colOptions.tlstimeout);
+                rows.SetValue("true", (int)colOptions.sensetooltip);
+                rows.SetValue("100", (int)colOptions.maxseries);
 
                 // These five are the columns added by the version 2 upgrade. They are set here so
                 // a new file already has them filled.
@@ -948,35 +956,35 @@ namespace ObdeVik
                 // Log and meter default rows put "100" in every column, including the id, so their
                 // single row has id 100.
                 rows.SetValue("100", (int)colLog.id);
-                rows.SetValue("100", (int)colLog.primary);
-                rows.SetValue("100", (int)colLog.secondary);
-                rows.SetValue("100", (int)colLog.tertiary);
-                rows.SetValue("100", (int)colLog.quaternary);
-                rows.SetValue("100", (int)colLog.datefrom);
-                rows.SetValue("100", (int)colLog.dateto);
-                rows.SetValue("100", (int)colLog.consistency);
-                rows.SetValue("100", (int)colLog.action);
-                rows.SetValue("100", (int)colLog.target);
-                rows.SetValue("100", (int)colLog.result);
-                rows.SetValue("100", (int)colLog.performance);
+                rows.SetValue("100", (int)colLog.source);
+                rows.SetValue("100", (int)colLog.level);
+                rows.SetValue("100", (int)colLog.type);
+                rows.SetValue("100", (int)colLog.subject);
+                rows.SetValue("100", (int)colLog.user);
+                rows.SetValue("100", (int)colLog.audittime);
+                rows.SetValue("100", (int)colLog.message);
+                rows.SetValue("100", (int)colLog.eventid);
+                rows.SetValue("100", (int)colLog.description);
+                rows.SetValue("100", (int)colLog.signature);
+                rows.SetValue("100", (int)colLog.timestamp);
                 AddTableRow(tableType, additionalName, rows); 
             }
             else if (tableType == tables.meter)
             {
                 rows.SetValue("100", (int)colMeter.id);
-                rows.SetValue("100", (int)colMeter.currentpwd);
-                rows.SetValue("100", (int)colMeter.supplier);
-                rows.SetValue("100", (int)colMeter.id2);
-                rows.SetValue("100", (int)colMeter.line);
-                rows.SetValue("100", (int)colMeter.serialnr);
-                rows.SetValue("100", (int)colMeter.device);
-                rows.SetValue("100", (int)colMeter.mode);
-                rows.SetValue("100", (int)colMeter.type);
-                rows.SetValue("100", (int)colMeter.gmlinfo);
-                rows.SetValue("100", (int)colMeter.firmwareversion);
-                rows.SetValue("100", (int)colMeter.validation);
-                rows.SetValue("100", (int)colMeter.created);
-                rows.SetValue("100", (int)colMeter.pwd);
+                rows.SetValue("100", (int)colMeter.source);
+                rows.SetValue("100", (int)colMeter.status);
+                rows.SetValue("100", (int)colMeter.signature);
+                rows.SetValue("100", (int)colMeter.timestamprt);
+                rows.SetValue("100", (int)colMeter.timestampmt);
+                rows.SetValue("100", (int)colMeter.obisid);
+                rows.SetValue("100", (int)colMeter.value);
+                rows.SetValue("100", (int)colMeter.scaler);
+                rows.SetValue("100", (int)colMeter.unit);
+                rows.SetValue("100", (int)colMeter.measurementtime);
+                rows.SetValue("100", (int)colMeter.timestamprtlong);
+                rows.SetValue("100", (int)colMeter.timestampmtlong);
+                rows.SetValue("100", (int)colMeter.measurementtimelong);
                 AddTableRow(tableType, additionalName, rows); 
             }
             else if (tableType == tables.graph)
@@ -984,155 +992,155 @@ namespace ObdeVik
                 // The seven graph presets get ids 0 to 6 and share one array. Each block must set
                 // every column, or values from the preset before it would be inserted again.
                 rows.SetValue("0", (int)colGraph.id);
-                rows.SetValue("ssin", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("message", (int)colGraph.eventid);
-                rows.SetValue("rat", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue(defDigest.ToString(), (int)colGraph.technology);
-                rows.SetValue("audittime", (int)colGraph.timevalue);
-                rows.SetValue("message", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("rssi", (int)colGraph.filter);
-                rows.SetValue("4", (int)colGraph.range);
-                rows.SetValue("0", (int)colGraph.servicetype);
-                rows.SetValue("manual", (int)colGraph.datasource);
+                rows.SetValue("ssin", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("message", (int)colGraph.scolumn);
+                rows.SetValue("rat", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue(defDigest.ToString(), (int)colGraph.visible);
+                rows.SetValue("audittime", (int)colGraph.xcolumn);
+                rows.SetValue("message", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("rssi", (int)colGraph.ykeyword);
+                rows.SetValue("4", (int)colGraph.ymaximum);
+                rows.SetValue("0", (int)colGraph.yminimum);
+                rows.SetValue("manual", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("1", (int)colGraph.id);
-                rows.SetValue("rssi", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("message", (int)colGraph.eventid);
-                rows.SetValue("rat", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue(defDigest.ToString(), (int)colGraph.technology);
-                rows.SetValue("audittime", (int)colGraph.timevalue);
-                rows.SetValue("message", (int)colGraph.prov);
-                rows.SetValue("10", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("rssi", (int)colGraph.filter);
-                rows.SetValue("-30", (int)colGraph.range);
-                rows.SetValue("-90", (int)colGraph.servicetype);
-                rows.SetValue("manual", (int)colGraph.datasource);
+                rows.SetValue("rssi", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("message", (int)colGraph.scolumn);
+                rows.SetValue("rat", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue(defDigest.ToString(), (int)colGraph.visible);
+                rows.SetValue("audittime", (int)colGraph.xcolumn);
+                rows.SetValue("message", (int)colGraph.ycolumn);
+                rows.SetValue("10", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("rssi", (int)colGraph.ykeyword);
+                rows.SetValue("-30", (int)colGraph.ymaximum);
+                rows.SetValue("-90", (int)colGraph.yminimum);
+                rows.SetValue("manual", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("2", (int)colGraph.id);
-                rows.SetValue("error", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("eventid", (int)colGraph.eventid);
-                rows.SetValue("all", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points", (int)colGraph.points);
-                rows.SetValue("true", (int)colGraph.technology);
-                rows.SetValue("audittime", (int)colGraph.timevalue);
-                rows.SetValue("level", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("String", (int)colGraph.valuetype);
-                rows.SetValue("error", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("error", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("eventid", (int)colGraph.scolumn);
+                rows.SetValue("all", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points", (int)colGraph.stype);
+                rows.SetValue("true", (int)colGraph.visible);
+                rows.SetValue("audittime", (int)colGraph.xcolumn);
+                rows.SetValue("level", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("String", (int)colGraph.yivtype);
+                rows.SetValue("error", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("3", (int)colGraph.id);
-                rows.SetValue("push", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("eventid", (int)colGraph.eventid);
-                rows.SetValue("Meter.Push", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points", (int)colGraph.points);
-                rows.SetValue(defDigest.ToString(), (int)colGraph.technology);
-                rows.SetValue("audittime", (int)colGraph.timevalue);
-                rows.SetValue("level", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("String", (int)colGraph.valuetype);
-                rows.SetValue("all", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("push", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("eventid", (int)colGraph.scolumn);
+                rows.SetValue("Meter.Push", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points", (int)colGraph.stype);
+                rows.SetValue(defDigest.ToString(), (int)colGraph.visible);
+                rows.SetValue("audittime", (int)colGraph.xcolumn);
+                rows.SetValue("level", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("String", (int)colGraph.yivtype);
+                rows.SetValue("all", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("4", (int)colGraph.id);
-                rows.SetValue("custom", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("obisid", (int)colGraph.eventid);
-                rows.SetValue("all", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue("true", (int)colGraph.technology);
-                rows.SetValue("recordingtime", (int)colGraph.timevalue);
-                rows.SetValue("value", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("all", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("custom", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("obisid", (int)colGraph.scolumn);
+                rows.SetValue("all", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue("true", (int)colGraph.visible);
+                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("value", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("all", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("5", (int)colGraph.id);
-                rows.SetValue("custom", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("obisid", (int)colGraph.eventid);
-                rows.SetValue("all", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue("true", (int)colGraph.technology);
-                rows.SetValue("recordingtime", (int)colGraph.timevalue);
-                rows.SetValue("value", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("all", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("custom", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("obisid", (int)colGraph.scolumn);
+                rows.SetValue("all", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue("true", (int)colGraph.visible);
+                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("value", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("all", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("6", (int)colGraph.id);
-                rows.SetValue("custom", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("obisid", (int)colGraph.eventid);
-                rows.SetValue("all", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue("true", (int)colGraph.technology);
-                rows.SetValue("recordingtime", (int)colGraph.timevalue);
-                rows.SetValue("value", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("all", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("custom", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("obisid", (int)colGraph.scolumn);
+                rows.SetValue("all", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue("true", (int)colGraph.visible);
+                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("value", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("all", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
 
                 rows.SetValue("7", (int)colGraph.id);
-                rows.SetValue("custom", (int)colGraph.defaultAddress);
-                rows.SetValue("false", (int)colGraph.useAddition);
-                rows.SetValue("30", (int)colGraph.refresh);
-                rows.SetValue("obisid", (int)colGraph.eventid);
-                rows.SetValue("all", (int)colGraph.obisidrat);
-                rows.SetValue("10000", (int)colGraph.scrollrange);
-                rows.SetValue("points + line", (int)colGraph.points);
-                rows.SetValue("true", (int)colGraph.technology);
-                rows.SetValue("recordingtime", (int)colGraph.timevalue);
-                rows.SetValue("value", (int)colGraph.prov);
-                rows.SetValue("1", (int)colGraph.server);
-                rows.SetValue("Number", (int)colGraph.valuetype);
-                rows.SetValue("all", (int)colGraph.filter);
-                rows.SetValue("n. def", (int)colGraph.range);
-                rows.SetValue("n. def", (int)colGraph.servicetype);
-                rows.SetValue("auto", (int)colGraph.datasource);
+                rows.SetValue("custom", (int)colGraph.predefined);
+                rows.SetValue("false", (int)colGraph.s3d);
+                rows.SetValue("30", (int)colGraph.s3dangle);
+                rows.SetValue("obisid", (int)colGraph.scolumn);
+                rows.SetValue("all", (int)colGraph.skeyword);
+                rows.SetValue("10000", (int)colGraph.smaxpoints);
+                rows.SetValue("points + line", (int)colGraph.stype);
+                rows.SetValue("true", (int)colGraph.visible);
+                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("value", (int)colGraph.ycolumn);
+                rows.SetValue("1", (int)colGraph.yinterval);
+                rows.SetValue("Number", (int)colGraph.yivtype);
+                rows.SetValue("all", (int)colGraph.ykeyword);
+                rows.SetValue("n. def", (int)colGraph.ymaximum);
+                rows.SetValue("n. def", (int)colGraph.yminimum);
+                rows.SetValue("auto", (int)colGraph.yzoom);
                 AddTableRow(tableType, additionalName, rows);
             }
         }

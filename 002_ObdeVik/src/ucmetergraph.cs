@@ -155,7 +155,7 @@ namespace ObdeVik
                         // an empty one.
                         String recdatimelong = ExtString.IsoDateStringToLong(ExtDictionary.GetValue(dicMR, "recording-time")).ToString();
                         content[(int)colMeter.timestamprtlong] = recdatimelong;
-                        content[(int)colMeter.idx] = String.IsNullOrEmpty(ExtDictionary.GetValue(dicMR, "idx")) ? recdatimelong : ExtDictionary.GetValue(dicMR, "idx");
+                        content[(int)colMeter.id] = String.IsNullOrEmpty(ExtDictionary.GetValue(dicMR, "idx")) ? recdatimelong : ExtDictionary.GetValue(dicMR, "idx");
                         content[(int)colMeter.source] = this.CB_TAFList.Text;
                         content[(int)colMeter.status] = dicMR["status"];
                         content[(int)colMeter.signature] = dicMR["signature"];
