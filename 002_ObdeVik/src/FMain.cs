@@ -32,7 +32,7 @@ public partial class FMain : Form
   private Dictionary<string,string> dic;
 
   public bool IsFirstDigestRequest { get => isFirstDigestRequest; set => isFirstDigestRequest = value; }
-  public bool IsHGP30 { get => isHGP30; set => isHGP30 = value; }
+  public bool IsHGP30 { get => isHGP30; set { isHGP30 = value; MenuMeterTable.Visible = value; MenuMeterGraph.Visible = value; } }
 
 
   public TlsMgr   tlsMgr = null;

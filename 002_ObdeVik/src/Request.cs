@@ -286,7 +286,7 @@ namespace ObdeVik
             //-------------------------
             if (Content.StartsWith("FILE:")) 
             {
-                request.Append("filename=");
+                request.Append("&filename=");
                 request.Append(FileIO.ExtractFileName(Content));
                 request.Append("&reboot=true");
             }

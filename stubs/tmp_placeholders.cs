@@ -1,4 +1,0 @@
-namespace Jalnodex.Core { public class Tls { public Tls(object o){} public virtual void OnConnectionFeedback(string s){} public virtual void OnResponse(){} public virtual void OnUpdateTimeout(bool a,int b){} 
- public string Namespace, EnvelopeIn, EnvelopeOut, EnvelopeServerIn, EnvelopeServerOut, Address, InCode="", InContent="", User, Pass; public bool SuppressAllErrorMessage, IsServerMode, Connected, IsTimeout; public int Timeout;
- public class S { public string Cert, Key; public void StopServer(){} } public S tlsServer = new S();
- public void DoConnect(){} public void DoDisconnect(){} public void DoSendRequest(string a,string b,string c){} public void StopTLSTimer(){} public System.Windows.Forms.DialogResult Log(string t, System.Windows.Forms.MessageBoxIcon i){return System.Windows.Forms.DialogResult.OK;} public void ShowLog(){} } }
