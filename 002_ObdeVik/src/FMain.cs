@@ -247,6 +247,8 @@ public partial class FMain : Form
   private void LoadUserControl(UC id)
   {
     Status("");
+    // Leaving the login view saves its fields; Mono raises no Leave when the view is removed.
+    if( uccurrent != null && uccurrent == uclogin) uclogin.OnClose();
     // The previous view is removed from the panel. Each call builds a fresh instance of the chosen
     // view.
     P_Body.Controls.Clear();
