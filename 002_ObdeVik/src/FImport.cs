@@ -83,9 +83,9 @@ namespace ObdeVik
             {
                 error = false;
                 // Example: "dev42" becomes "dev42.db", then PATH_STORE + "dev42.db". A name that
-                // already contains a backslash keeps its own folder.
+                // already contains a directory separator keeps its own folder.
                 if (!CB_Target.Text.ToLower().EndsWith(".db")) CB_Target.Text += ".db";
-                if (!CB_Target.Text.Contains("\\")) CB_Target.Text = FileIO.PATH_STORE + CB_Target.Text;
+                if (!CB_Target.Text.Contains(Path.DirectorySeparatorChar.ToString())) CB_Target.Text = FileIO.PATH_STORE + CB_Target.Text;
             }
 
             return error;
@@ -225,7 +225,7 @@ namespace ObdeVik
                 }
                 else 
                 {
-                    csvRow.Initialize();
+                    Array.Clear(csvRow, 0, csvRow.Length);
                     // Set before mapping, so a CSV column mapped to index 1 overwrites it.
                     csvRow[1] = "import";
 

@@ -581,16 +581,16 @@ namespace ObdeVik
             {
                 if (whereClause.Length > 0)
                     whereClause.Append(" AND ");
-                // The picker's Tag holds the column name. Its text is converted to a Windows file
+                // The picker's Tag holds the column name. Its value is converted to a Windows file
                 // time (100 ns ticks since 1601 UTC), so the column must store file time numbers.
-                // Both bounds are inclusive, and DateTime.Parse throws on text it cannot read.
-                whereClause.Append("["+from.Tag.ToString() + "] >= " + DateTime.Parse(from.Text).ToFileTime());
+                // Both bounds are inclusive.
+                whereClause.Append("["+from.Tag.ToString() + "] >= " + from.Value.ToFileTime());
             }
             if (haveTo)
             {
                 if (whereClause.Length > 0)
                     whereClause.Append(" AND ");
-                whereClause.Append("["+to.Tag.ToString() + "] <= " + DateTime.Parse(to.Text).ToFileTime());
+                whereClause.Append("["+to.Tag.ToString() + "] <= " + to.Value.ToFileTime());
             }
             var filtering = whereClause.ToString();
 

@@ -78,7 +78,7 @@ namespace ObdeVik
             parent.dataDB.BeginTransaction();
             foreach (int key in xmlList.Keys)
             {
-                col.Initialize();
+                Array.Clear(col, 0, col.Length);
                 col[0] = key.ToString();
                 int k = 1;
                 foreach (string c in xmlList[key].Values)
