@@ -110,16 +110,17 @@ namespace ObdeVik {
         AddMeasurement(_nodelist[key]);
       }
       DGV.Visible = true;
-      // Pending messages are processed so the AllCells auto-sizing settles before the column
-      // widths are summed.
-      Application.DoEvents();
+      // The AllCells auto-sizing is done now, before the column widths are summed.
+      DGV.AutoResizeColumns();
 
       int _width = 0;
       foreach (DataGridViewColumn column in DGV.Columns) {
         _width += column.Width;
       }
-      // Each row is taken as 22 px. For example, 3 rows with a 23 px header give 89 px.
-      int _height = DGV.Rows.Count * 22 + DGV.ColumnHeadersHeight;
+      int _height = DGV.ColumnHeadersHeight;
+      foreach (DataGridViewRow row in DGV.Rows) {
+        _height += row.Height;
+      }
       DGV.Size = new Size(_width, _height);
     }
 
@@ -503,6 +504,8 @@ namespace ObdeVik {
       this.DTP_Poll.Tag = "false";
       this.DTP_Poll.Value = new System.DateTime(2016, 10, 26, 13, 0, 1, 0);
       this.DTP_Poll.ValueChanged += new System.EventHandler(this.DTP_Poll_ValueChanged);
+      // Mono raises no ValueChanged when the check box is clicked.
+      this.DTP_Poll.MouseUp += new System.Windows.Forms.MouseEventHandler(this.DTP_Poll_ValueChanged);
       // 
       // L_Poll
       // 
@@ -621,6 +624,8 @@ namespace ObdeVik {
       this.DGV.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
       this.DGV.RowHeadersVisible = false;
       this.DGV.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+      // The grid is sized to its cells; Mono would switch scroll bars on and off without end.
+      this.DGV.ScrollBars = System.Windows.Forms.ScrollBars.None;
       this.DGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.DGV.ShowEditingIcon = false;
       this.DGV.Size = new System.Drawing.Size(359, 265);

@@ -655,7 +655,7 @@ namespace ObdeVik
       this.DTP_To.Name = "DTP_To";
       this.DTP_To.Size = new Size(130, 23);
       this.DTP_To.TabIndex = 26;
-      this.DTP_To.Tag = "timestamprt";
+      this.DTP_To.Tag = "timestamprtlong";
       this.DTP_To.ValueChanged += new EventHandler(this.DTP_To_ValueChanged);
       // 
       // CHB_To
@@ -706,7 +706,7 @@ namespace ObdeVik
       this.DTP_From.Name = "DTP_From";
       this.DTP_From.Size = new Size(130, 23);
       this.DTP_From.TabIndex = 23;
-      this.DTP_From.Tag = "timestamprt";
+      this.DTP_From.Tag = "timestamprtlong";
       this.DTP_From.ValueChanged += new EventHandler(this.DTP_From_ValueChanged);
       // 
       // CHB_From

@@ -254,7 +254,7 @@ namespace ObdeVik
             this.DTP_To.Name = "DTP_To";
             this.DTP_To.Size = new System.Drawing.Size(130, 23);
             this.DTP_To.TabIndex = 23;
-            this.DTP_To.Tag = "timestamprt";
+            this.DTP_To.Tag = "timestamprtlong";
             this.DTP_To.ValueChanged += new System.EventHandler(this.DTP_To_ValueChanged);
             // 
             // CHB_To
@@ -319,7 +319,7 @@ namespace ObdeVik
             this.DTP_From.Name = "DTP_From";
             this.DTP_From.Size = new System.Drawing.Size(130, 23);
             this.DTP_From.TabIndex = 20;
-            this.DTP_From.Tag = "timestamprt";
+            this.DTP_From.Tag = "timestamprtlong";
             this.DTP_From.ValueChanged += new System.EventHandler(this.DTP_From_ValueChanged);
             // 
             // CHB_From
