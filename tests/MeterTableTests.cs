@@ -70,4 +70,21 @@ public class MeterTableTests
             Assert.Equal("ATL", view.DGV.Rows[9].Cells["source"].Value);
         });
     }
+
+    /// <summary>Meter > Graph draws the stored records of a list over their recording time.</summary>
+    [Fact]
+    public void MeterGraphDrawsTheStoredRecords()
+    {
+        GatewaySession.Run(main =>
+        {
+            Read(main, Open(main), "OML", "50");
+            ((ToolStripMenuItem)main.MenuLeiste.Items["MenuMeter"]).DropDownItems["MenuMeterGraph"].PerformClick();
+            var view = (UCMeterGraph)main.P_Body.Controls[0];
+            MeterStatusTests.Find<ComboBox>(view, "CB_Meter").Text = "EVP1";
+            MeterStatusTests.Find<Button>(view, "B_Redraw").PerformClick();
+            var graph = (UCGraph)view.Controls.Find("UCGraph", true)[0];
+            Assert.Equal(DateTime.Parse("2026-12-07T08:00:05Z").ToOADate(), graph.Minimum, 6);
+            Assert.Equal(DateTime.Parse("2026-12-13T16:00:05Z").ToOADate(), graph.Maximum, 6);
+        });
+    }
 }

@@ -1076,7 +1076,7 @@ namespace ObdeVik
                 rows.SetValue("10000", (int)colGraph.smaxpoints);
                 rows.SetValue("points + line", (int)colGraph.stype);
                 rows.SetValue("true", (int)colGraph.visible);
-                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("timestamprt", (int)colGraph.xcolumn);
                 rows.SetValue("value", (int)colGraph.ycolumn);
                 rows.SetValue("1", (int)colGraph.yinterval);
                 rows.SetValue("Number", (int)colGraph.yivtype);
@@ -1095,7 +1095,7 @@ namespace ObdeVik
                 rows.SetValue("10000", (int)colGraph.smaxpoints);
                 rows.SetValue("points + line", (int)colGraph.stype);
                 rows.SetValue("true", (int)colGraph.visible);
-                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("timestamprt", (int)colGraph.xcolumn);
                 rows.SetValue("value", (int)colGraph.ycolumn);
                 rows.SetValue("1", (int)colGraph.yinterval);
                 rows.SetValue("Number", (int)colGraph.yivtype);
@@ -1114,7 +1114,7 @@ namespace ObdeVik
                 rows.SetValue("10000", (int)colGraph.smaxpoints);
                 rows.SetValue("points + line", (int)colGraph.stype);
                 rows.SetValue("true", (int)colGraph.visible);
-                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("timestamprt", (int)colGraph.xcolumn);
                 rows.SetValue("value", (int)colGraph.ycolumn);
                 rows.SetValue("1", (int)colGraph.yinterval);
                 rows.SetValue("Number", (int)colGraph.yivtype);
@@ -1133,7 +1133,7 @@ namespace ObdeVik
                 rows.SetValue("10000", (int)colGraph.smaxpoints);
                 rows.SetValue("points + line", (int)colGraph.stype);
                 rows.SetValue("true", (int)colGraph.visible);
-                rows.SetValue("recordingtime", (int)colGraph.xcolumn);
+                rows.SetValue("timestamprt", (int)colGraph.xcolumn);
                 rows.SetValue("value", (int)colGraph.ycolumn);
                 rows.SetValue("1", (int)colGraph.yinterval);
                 rows.SetValue("Number", (int)colGraph.yivtype);
