@@ -113,6 +113,9 @@ namespace Gateway
       catch (XmlException ex) { return Error(400, "request body is no XML: " + ex.Message); }
       List<XmlElement> profiles = Children(posted.DocumentElement, "network-profile").ToList();
       if (profiles.Count == 0) return Error(400, "no network-profile in the request");
+      // As a device would, it refuses a port it cannot use.
+      foreach (XmlElement port in posted.GetElementsByTagName("port"))
+        if (!int.TryParse(port.InnerText, out int p) || p < 1 || p > 65535) return Error(400, "port out of range: " + port.InnerText);
       network.RemoveAll();
       // Stored without the request's namespace, as the profiles of the data file.
       foreach (XmlElement p in profiles)
