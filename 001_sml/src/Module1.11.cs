@@ -821,7 +821,10 @@ internal partial class Module1
                 // so the call never keeps a reference to it.
                 memory = (byte*)bmmk((uint)count);
                 count = FileRead(file, memory, count);
-                bllu(_buffer, memory, unchecked((uint)count), true);
+                if (count >= 0)
+                {
+                    bllu(_buffer, memory, unchecked((uint)count), true);
+                }
                 bmmc(memory);
             }
 
