@@ -163,13 +163,14 @@ if(*(byte*)a==1&& *(int*)((nint)a+1)!=0){if(_safe==b){memset((void*)*(int*)((nin
 // not 1) is not touched, and pointer, length and null flag stay as they were.
 bmmc((void*)*(int*)((nint)a+1));*(int*)((nint)a+1)=0;*(int*)((nint)a+5)=0;*(sbyte*)a=0;*(sbyte*)((nint)a+9)=1;}}[return:MarshalAs(UnmanagedType.U1)]internal static bool DataIsNull(cData* a)
 {bool b=(*(byte*)((nint)a+9)!=0);return b;}[return:MarshalAs(UnmanagedType.U1)]internal static bool DataSet(cData* a,byte* _data,uint _len,[MarshalAs(UnmanagedType.U1)]bool _copybuf)
-{bool n=true;bool b;if(_copybuf==n){if(*(int*)((nint)a+1)!=0){bmmc((void*)*(int*)((nint)a+1));}
+{bool n=true;bool b;if(_copybuf==n){if(*(byte*)a==1&& *(int*)((nint)a+1)!=0){bmmc((void*)*(int*)((nint)a+1));}
 // On success the object owns a fresh copy of _len bytes. If allocation fails, the null flag is set
 // and false is returned. Without copying, the caller's pointer is stored as is, so that memory
 // must outlive this object.
 byte*e=(byte*)bmmk(_len);*(int*)((nint)a+1)=(int)e;if(*(int*)((nint)a+1)!=0){*(int*)((nint)a+5)=(int)_len;memcpy((void*)*(int*)((nint)a+1),_data,(uint)(*(int*)((nint)a+5)));*(sbyte*)a=1;*(sbyte*)((nint)a+9)=0;b=true;}
 else{*(sbyte*)((nint)a+9)=1;b=false;}}
-else{*(int*)((nint)a+1)=(int)_data;*(int*)((nint)a+5)=(int)_len;*(sbyte*)((nint)a+9)=0;b=true;}
+else{if(*(byte*)a==1&& *(int*)((nint)a+1)!=0){bmmc((void*)*(int*)((nint)a+1));}
+*(int*)((nint)a+1)=(int)_data;*(int*)((nint)a+5)=(int)_len;*(sbyte*)a=0;*(sbyte*)((nint)a+9)=0;b=true;}
 // DataAt adds _pos to the buffer pointer without checking it. Callers keep _pos below DataLength.
 return b;}internal static byte* DataAt(cData* a,uint _pos)
 {byte*b=(byte*)(unchecked((nint)*(int*)((nint)a+1)+ (int)_pos));return b;}internal static uint DataLength(cData* a)
@@ -207,7 +208,7 @@ uint b=(uint)(*(int*)((nint)a+5));return b;}internal static uint DataFromArray(c
 // both pointers and stays unowned.
 uint b=(uint)(*(int*)((nint)a+5));return b;}internal static cData* DataAssign(cData* a,cData* _data)
 {cData*b;if((cData*)a!=(cData*)_data)
-{if(*(int*)((nint)a+1)!=0){bmmc((void*)*(int*)((nint)a+1));}
+{if(*(byte*)a==1&& *(int*)((nint)a+1)!=0){bmmc((void*)*(int*)((nint)a+1));}
 *(int*)((nint)a+10)=0;*(int*)((nint)a+1)=0;*(int*)((nint)a+5)=0;*(sbyte*)a=0;bmtw((ea*)((nint)a+14),(ea*)((nint)_data+14));*(byte*)((nint)a+42)=*(byte*)((nint)_data+42);if((*(int*)((nint)_data+1)!=0)&& (uint)(*(int*)((nint)_data+5))>0u)
 {if(*(byte*)_data!=0)
 {byte*e=(byte*)bmmk((uint)(*(int*)((nint)_data+5)));*(int*)((nint)a+1)=(int)e;if(*(int*)((nint)a+1)!=0)
