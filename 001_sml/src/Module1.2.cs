@@ -1283,8 +1283,12 @@ internal partial class Module1
 
         ec_key_st* eckey = EC_KEY_new();
         iret = EC_KEY_set_group(eckey, group);
+        if (iret != 1)
+            return false;
 
         iret = EC_KEY_generate_key(eckey);
+        if (iret != 1)
+            return false;
 
         evp_pkey_st** key = (evp_pkey_st**)((byte*)keyPair + KeyPairKeyOffset);
         *key = EVP_PKEY_new();
