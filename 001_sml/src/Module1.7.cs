@@ -561,15 +561,10 @@ partial class Module1
         std.kq* self,
         std.kq* _Right)
     {
-        ayqs(self, _Right);
-        // ayqs runs first. The result then compares only the lengths at offset 8: true when self
-        // is shorter.
-        var leftSize = *((uint*)((byte*)self + 8));
-
-        var rightSize = *((uint*)((byte*)_Right + 8));
-
+        var cmp = ayqs(self, _Right);
+        // ayqs compares the strings. The result is true when self sorts before _Right.
         int flag;
-        if (leftSize < rightSize)
+        if (cmp < 0)
             flag = 1;
         else
             flag = 0;
