@@ -132,9 +132,9 @@ internal partial class Module1
 
     internal static unsafe metering.s_listptr_ccMeasurementEntry* GetRecordEntries(metering.ccMeasurementRecord* self)
     {
-        // Returns the list pointer stored at offset 40, not the address of an embedded list.
-        // GetObisMapEntries, by contrast, returns the address of an embedded list at offset 6.
-        metering.s_listptr_ccMeasurementEntry* result = *(metering.s_listptr_ccMeasurementEntry**)((nint)self + 40);
+        // Returns the address of the embedded list at offset 40, so the result lives and dies
+        // with the record. GetObisMapEntries likewise returns an embedded list, at offset 6.
+        metering.s_listptr_ccMeasurementEntry* result = (metering.s_listptr_ccMeasurementEntry*)((nint)self + 40);
         return result;
     }
 
