@@ -333,13 +333,13 @@ namespace sml
     }
     
     /// <summary>
-    /// Only the pointer is copied. Both wrappers then share one native object, and a SetValue
-    /// through either one is seen by both.
+    /// The native assignment copies value's native state into this object's own native data, and
+    /// each wrapper keeps its own native object.
     /// </summary>
     [SpecialName]
     public unsafe SmlValue op_Assign(SmlValue value)
     {
-      mSmlValue = value.mSmlValue;
+      Module1.cSmlValue__opassignment(mSmlValue, value.mSmlValue);
       return this;
     }
     
@@ -470,7 +470,7 @@ namespace sml
     [SpecialName]
     public unsafe SmlTime op_Assign(SmlTime time)
     {
-      mSmlTime = time.mSmlTime;
+      Module1.cSmlTime__opassignment(mSmlTime, time.mSmlTime);
       return this;
     }
     
@@ -602,7 +602,7 @@ namespace sml
     [SpecialName]
     public unsafe SmlPeriodEntry op_Assign(SmlPeriodEntry value)
     {
-      mSmlPeriodEntry = value.mSmlPeriodEntry;
+      Module1.cSmlPeriodEntry__opassignment(mSmlPeriodEntry, value.mSmlPeriodEntry);
       return this;
     }
     
@@ -769,7 +769,7 @@ namespace sml
     [SpecialName]
     public unsafe SmlTupelEntry op_Assign(SmlTupelEntry value)
     {
-      mSmlTupelEntry = value.mSmlTupelEntry;
+      Module1.cSmlTupelEntry__opassignment(mSmlTupelEntry, value.mSmlTupelEntry);
       return this;
     }
     
@@ -980,18 +980,18 @@ namespace sml
     }
     
     /// <summary>
-    /// Only the pointer is copied. Afterwards both wrappers refer to one native object, so a
-    /// SetParValue through either one is seen by both.
+    /// The native assignment copies pvalue's native state into this object's own native data, and
+    /// each wrapper keeps its own native object.
     /// </summary>
     [SpecialName]
     public unsafe SmlProcParValue op_Assign(SmlProcParValue pvalue)
     {
-      mSmlProcParValue = pvalue.mSmlProcParValue;
+      Module1.cSmlProcParValue__opassignment(mSmlProcParValue, pvalue.mSmlProcParValue);
       return this;
     }
     
     /// <summary>
-    /// Unlike op_Assign(SmlProcParValue), this runs the native assignment into this object's own
+    /// Like op_Assign(SmlProcParValue), this runs the native assignment into this object's own
     /// native data, and the wrapper keeps its pointer.
     /// </summary>
     [SpecialName]
