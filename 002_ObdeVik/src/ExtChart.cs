@@ -241,7 +241,7 @@ namespace ObdeVik
 						PointObj current = enumerator.Current;
 						// StartsWith lets both the "points" and "line" series of a legend take its
 						// points; an empty legend matches every series.
-						if (!(skipZero && current.y == 0.0) && (addSameToEachSeries || series.LegendText.StartsWith(current.sLegendText)) && num <= 0)
+						if (!(skipZero && current.y == 0.0) && (addSameToEachSeries || current.sLegendText == "" || series.LegendText == current.sLegendText || series.LegendText.StartsWith(current.sLegendText + " ")) && num <= 0)
 						{
 							series.AddDataPoint(current);
 						}
