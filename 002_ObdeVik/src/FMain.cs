@@ -249,9 +249,10 @@ public partial class FMain : Form
     Status("");
     // Leaving the login view saves its fields; Mono raises no Leave when the view is removed.
     if( uccurrent != null && uccurrent == uclogin) uclogin.OnClose();
-    // The previous view is removed from the panel. Each call builds a fresh instance of the chosen
-    // view.
+    // The previous view is removed from the panel and disposed; the login view is kept, because
+    // SendRequest reads it. Each call builds a fresh instance of the chosen view.
     P_Body.Controls.Clear();
+    if (uccurrent != null && uccurrent != uclogin) uccurrent.Dispose();
 
     switch (id)
     {
@@ -262,7 +263,8 @@ public partial class FMain : Form
     case UC.MeterTable: ucmetertable = new UCMeterTable(this); uccurrent = ucmetertable; break;
     case UC.MeterGraph: ucmetergraph = new UCMeterGraph(this); uccurrent = ucmetergraph; break;
     case UC.Network:   ucnetwork    = new UCNetwork(this);    uccurrent = ucnetwork;    break;
-    case UC.LogIn:     uclogin      = new UCLogIn(this);      uccurrent = uclogin;      break;
+    case UC.LogIn:     if (uclogin != null) uclogin.Dispose();
+                       uclogin      = new UCLogIn(this);      uccurrent = uclogin;      break;
     // Every UC value has a case. An unhandled one would re-add the previous uccurrent.
     default: break;
     }
