@@ -184,17 +184,17 @@ namespace ObdeVik
 					return;
 				}
 				// When Y and series share a column, the series key falls back to keyY.
-				text2 = ((num3 == num4) ? text2 : row.Field<string>(num4));
+				string text4 = ((num3 == num4) ? text2 : row.Field<string>(num4));
 				string text3 = (num3 == num4) ? keyY : keyS;
 				if (text3 == "all")
 				{
 					this.sY = text2;
-					this.sLegendText = text2;
+					this.sLegendText = text4;
 					this.SetValueByType(this.sY, out this.y, typeY);
 				}
 				else
 				{
-					if (!text2.Contains(text3))
+					if (!text4.Contains(text3))
 					{
 						return;
 					}
