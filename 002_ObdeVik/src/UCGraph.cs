@@ -260,8 +260,8 @@ namespace ObdeVik
                         // and the interval below falls back to 1.
                         if (min == max)
                         {
-                            min -= min / 10;
-                            max += max / 10;
+                            min -= Math.Abs(min) / 10;
+                            max += Math.Abs(max) / 10;
                         }
                         this.CB_YMin.Text = min.ToString();
                         this.CB_YMax.Text = max.ToString();
