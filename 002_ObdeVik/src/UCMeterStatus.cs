@@ -196,6 +196,7 @@ namespace ObdeVik {
 
       System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
       TLP.Visible = false;
+      while (TLP.Controls.Count > 0) TLP.Controls[0].Dispose();
       TLP.Controls.Clear();
       TLP.RowStyles.Clear();
       TLP.RowCount = _data.Keys.Count;
