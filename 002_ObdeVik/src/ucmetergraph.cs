@@ -138,7 +138,7 @@ namespace ObdeVik
             foreach (int keyMR in DicNodeMR.Keys)
             {
                 /* Init. Content */
-                content.Initialize();
+                Array.Clear(content, 0, content.Length);
 
                 /* Get current DicNode (Log-Entry) */
                 Dictionary<string, string> dicMR = DicNodeMR[keyMR];
@@ -237,6 +237,7 @@ namespace ObdeVik
             }
             catch (Exception ex)
             {
+                this.wait = false;
                 if (parent.tlsMgr.Connected) MessageBox.Show(ex.Message + "\n\nPlease select your database manually under application->options", "Meter Database Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else MessageBox.Show(ex.Message + "\n\nThe database selection is done automatically during login. Because there was no connection, no database is currently selected! Please select your database manually under application->options", "Meter Database Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
