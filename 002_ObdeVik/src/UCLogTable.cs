@@ -138,6 +138,7 @@ namespace ObdeVik
             }
             catch (Exception ex)
             {
+                wait = false;
                 if (!parent.tlsMgr.Connected)
                     MessageBox.Show(
                         ex.Message + "\n\nThe database selection is done automatically during login. Because there was no connection, no database is currently selected! Please select your database manually under application->options",
