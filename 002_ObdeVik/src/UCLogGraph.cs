@@ -104,7 +104,7 @@ namespace ObdeVik
             // load views
             DGV.ContextMenuStrip        = parent.CMSdgv;
             // misc
-            timerAutoGet                = new Timer();
+            timerAutoGet                = new Timer(components);
             // 20000 ms is 20 s, which matches the CONTINUE tooltip.
             timerAutoGet.Interval       = 20000;
             timerAutoGet.Tick          += OnTimerAutoGetTick;

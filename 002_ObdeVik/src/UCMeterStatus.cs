@@ -28,7 +28,7 @@ namespace ObdeVik {
 
       reqMgr = new ReqMgr(this, _parent);
 
-      pollTimer = new System.Windows.Forms.Timer();
+      pollTimer = new System.Windows.Forms.Timer(components);
       pollTimer.Interval = 2000;//default
       pollTimer.Tick += new EventHandler(OnTimerTick);
       pollTimer.Stop();

@@ -45,7 +45,7 @@ namespace ObdeVik
             DGV.ContextMenuStrip = parent.CMSdgv;
 
             /* Timer for Auto Connect */
-            this.timerAutoGet = new Timer();
+            this.timerAutoGet = new Timer(components);
             // 20000 ms, which is the "~20 sec" named in the CONTINUE tooltip.
             timerAutoGet.Interval = 20000;
             timerAutoGet.Tick += new EventHandler(OnTimerAutoGetTick);
