@@ -71,14 +71,20 @@ public class MeterTableTests
         });
     }
 
-    /// <summary>Meter > Graph draws the stored records of a list over their recording time.</summary>
+    /// <summary>
+    /// Meter > Graph, opened from Meter > Table, draws the stored records of a list over their
+    /// recording time.
+    /// </summary>
     [Fact]
     public void MeterGraphDrawsTheStoredRecords()
     {
         GatewaySession.Run(main =>
         {
-            Read(main, Open(main), "OML", "50");
+            var table = Open(main);
+            Read(main, table, "OML", "50");
             ((ToolStripMenuItem)main.MenuLeiste.Items["MenuMeter"]).DropDownItems["MenuMeterGraph"].PerformClick();
+            // The view that was left is released, not kept with its window handles.
+            Assert.True(table.IsDisposed);
             var view = (UCMeterGraph)main.P_Body.Controls[0];
             MeterStatusTests.Find<ComboBox>(view, "CB_Meter").Text = "EVP1";
             MeterStatusTests.Find<Button>(view, "B_Redraw").PerformClick();
