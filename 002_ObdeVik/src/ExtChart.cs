@@ -67,83 +67,83 @@ namespace ObdeVik
 		/// </summary>
 		public static double GetMinXFromChart(this Chart chart)
 		{
-			double num = 1.7976931348623157E+308;
+			double min = double.MaxValue;
 			foreach (Series series in chart.Series)
 			{
-				using (IEnumerator<DataPoint> enumerator2 = series.Points.GetEnumerator())
+				using (IEnumerator<DataPoint> points = series.Points.GetEnumerator())
 				{
-					while (enumerator2.MoveNext())
+					while (points.MoveNext())
 					{
-						DataPoint current2 = enumerator2.Current;
-						if (current2.XValue < num)
+						DataPoint point = points.Current;
+						if (point.XValue < min)
 						{
-							num = current2.XValue;
+							min = point.XValue;
 						}
 					}
 				}
 			}
-			return num;
+			return min;
 		}
 
 		public static double GetMaxXFromChart(this Chart chart)
 		{
-			double num = -1.7976931348623157E+308;
+			double max = double.MinValue;
 			foreach (Series series in chart.Series)
 			{
-				using (IEnumerator<DataPoint> enumerator2 = series.Points.GetEnumerator())
+				using (IEnumerator<DataPoint> points = series.Points.GetEnumerator())
 				{
-					while (enumerator2.MoveNext())
+					while (points.MoveNext())
 					{
-						DataPoint current2 = enumerator2.Current;
-						if (current2.XValue > num)
+						DataPoint point = points.Current;
+						if (point.XValue > max)
 						{
-							num = current2.XValue;
+							max = point.XValue;
 						}
 					}
 				}
 			}
-			return num;
+			return max;
 		}
 
 
 		public static double GetMinYFromChart(this Chart chart)
 		{
-			double num = 1.7976931348623157E+308;
+			double min = double.MaxValue;
 			foreach (Series series in chart.Series)
 			{
-				using (IEnumerator<DataPoint> enumerator2 = series.Points.GetEnumerator())
+				using (IEnumerator<DataPoint> points = series.Points.GetEnumerator())
 				{
-					while (enumerator2.MoveNext())
+					while (points.MoveNext())
 					{
-						DataPoint current2 = enumerator2.Current;
-						if (current2.YValues[0] < num)
+						DataPoint point = points.Current;
+						if (point.YValues[0] < min)
 						{
-							num = current2.YValues[0];
+							min = point.YValues[0];
 						}
 					}
 				}
 			}
-			return num;
+			return min;
 		}
 
 		public static double GetMaxYFromChart(this Chart chart)
 		{
-			double num = -1.7976931348623157E+308;
+			double max = double.MinValue;
 			foreach (Series series in chart.Series)
 			{
-				using (IEnumerator<DataPoint> enumerator2 = series.Points.GetEnumerator())
+				using (IEnumerator<DataPoint> points = series.Points.GetEnumerator())
 				{
-					while (enumerator2.MoveNext())
+					while (points.MoveNext())
 					{
-						DataPoint current2 = enumerator2.Current;
-						if (current2.YValues[0] > num)
+						DataPoint point = points.Current;
+						if (point.YValues[0] > max)
 						{
-							num = current2.YValues[0];
+							max = point.YValues[0];
 						}
 					}
 				}
 			}
-			return num;
+			return max;
 		}
 		public static DataPoint GetSeriesDatapoint(this Chart chart, MouseEventArgs e, out Series s)
 		{
@@ -170,7 +170,7 @@ namespace ObdeVik
 			}
 			return dataPoint;
 		}
-		public static void CreateChartBubbles(this Chart chart, int maxSeries, List<PointObj> listPoints, int intervalMinutes, string seriesName, Color col, int limit = 2147483647)
+		public static void CreateChartBubbles(this Chart chart, int maxSeries, List<PointObj> listPoints, int intervalMinutes, string seriesName, Color col, int limit = int.MaxValue)
 		{
 			// Series are created first only so IndexOf can turn each legend into a distinct number
 			// for the bucket key.
@@ -225,14 +225,14 @@ namespace ObdeVik
 				}
             }
 		}
-		public static void CreateChartPoints(this Chart chart, List<PointObj> listPoints, int limit = 2147483647, bool addSameToEachSeries = false, bool skipZero = false)
+		public static void CreateChartPoints(this Chart chart, List<PointObj> listPoints, int limit = int.MaxValue, bool addSameToEachSeries = false, bool skipZero = false)
 		{
 			foreach (Series series in chart.Series)
             {
 				series.Points.Clear();
 				// Only the last limit entries of listPoints are considered, counted over all
 				// points rather than over matches.
-				int num = listPoints.Count - limit;
+				int skip = listPoints.Count - limit;
 
 				using (List<PointObj>.Enumerator enumerator = listPoints.GetEnumerator())
 				{
@@ -241,11 +241,11 @@ namespace ObdeVik
 						PointObj current = enumerator.Current;
 						// StartsWith lets both the "points" and "line" series of a legend take its
 						// points; an empty legend matches every series.
-						if (!(skipZero && current.y == 0.0) && (addSameToEachSeries || current.sLegendText == "" || series.LegendText == current.sLegendText || series.LegendText.StartsWith(current.sLegendText + " ")) && num <= 0)
+						if (!(skipZero && current.y == 0.0) && (addSameToEachSeries || current.sLegendText == "" || series.LegendText == current.sLegendText || series.LegendText.StartsWith(current.sLegendText + " ")) && skip <= 0)
 						{
 							series.AddDataPoint(current);
 						}
-						num--;
+						skip--;
 					}
 				}
 			}
@@ -274,23 +274,23 @@ namespace ObdeVik
 					{
 						list.Add(current.sY);
 					}
-					current.y = (double)(50 + list.IndexOf(current.sY) * 100);
+					current.y = 50 + list.IndexOf(current.sY) * 100;
 				}
 			}
-			using (List<string>.Enumerator enumerator2 = list.GetEnumerator())
+			using (List<string>.Enumerator labels = list.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (labels.MoveNext())
 				{
-					string current2 = enumerator2.Current;
+					string labelText = labels.Current;
 					var customLabel = new CustomLabel();
 					int count = chart.ChartAreas[0].AxisY.CustomLabels.Count;
-					customLabel.FromPosition = (double)(count * 100);
+					customLabel.FromPosition = count * 100;
 					customLabel.ToPosition = customLabel.FromPosition + 100.0;
-					customLabel.Text = current2;
+					customLabel.Text = labelText;
 					chart.ChartAreas[0].AxisY.CustomLabels.Add(customLabel);
 				}
 			}
-			chart.ChartAreas[0].AxisY.Maximum = (double)(chart.ChartAreas[0].AxisY.CustomLabels.Count * 100);
+			chart.ChartAreas[0].AxisY.Maximum = chart.ChartAreas[0].AxisY.CustomLabels.Count * 100;
 			chart.ChartAreas[0].AxisY.Minimum = 0.0;
 			chart.ChartAreas[0].AxisY.Interval = 100.0;
 		}
@@ -305,20 +305,20 @@ namespace ObdeVik
 				series.Points.Clear();
 			}
 			chart.ChartAreas[0].AxisY.CustomLabels.Clear();
-			using (List<string>.Enumerator enumerator2 = list.GetEnumerator())
+			using (List<string>.Enumerator labels = list.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (labels.MoveNext())
 				{
-					string current2 = enumerator2.Current;
+					string labelText = labels.Current;
 					var customLabel = new CustomLabel();
 					int count = chart.ChartAreas[0].AxisY.CustomLabels.Count;
-					customLabel.FromPosition = (double)(count * 100);
+					customLabel.FromPosition = count * 100;
 					customLabel.ToPosition = customLabel.FromPosition + 100.0;
-					customLabel.Text = current2;
+					customLabel.Text = labelText;
 					chart.ChartAreas[0].AxisY.CustomLabels.Add(customLabel);
 				}
 			}
-			chart.ChartAreas[0].AxisY.Maximum = (double)(chart.ChartAreas[0].AxisY.CustomLabels.Count * 100);
+			chart.ChartAreas[0].AxisY.Maximum = chart.ChartAreas[0].AxisY.CustomLabels.Count * 100;
 			chart.ChartAreas[0].AxisY.Minimum = 0.0;
 			chart.ChartAreas[0].AxisY.Interval = 100.0;
 		}
@@ -344,14 +344,14 @@ namespace ObdeVik
 						break;
 					}
 					list.Add(text);
-					int num = list.IndexOf(text);
+					int colorIndex = list.IndexOf(text);
 					// Colour comes from the name's order of first appearance; missing entries get
 					// Color.Empty.
-					if (listColors.Count > num)
+					if (listColors.Count > colorIndex)
 					{
 						if (chart.Series.FindByName(text) == null)
 						{
-							chart.CreateSeries(text, sct, cvt, ms, listColors[num]);
+							chart.CreateSeries(text, sct, cvt, ms, listColors[colorIndex]);
 						}
 					}
 					else if (chart.Series.FindByName(text) == null)

@@ -78,8 +78,7 @@ namespace ObdeVik
 		{
 			this.InitMember();
 			this.pointType = pt;
-			PointObj.PointType pointType = pt;
-			if (pointType == PointObj.PointType.keepAlive)
+			if (pt == PointObj.PointType.keepAlive)
 			{
 				if (row.Field<string>(3) == "System.Alive")
 				{
@@ -97,35 +96,35 @@ namespace ObdeVik
 						return;
                     }
 
-					string value = ExtDictionary.GetValue(dictionary, "rat");
-					int num2 = 0;
-					int intValue = ExtDictionary.GetIntValue(dictionary, "rssi");
-					if (value.StartsWith("GPRS"))
+					string rat = ExtDictionary.GetValue(dictionary, "rat");
+					int ratClass = 0;
+					int rssi = ExtDictionary.GetIntValue(dictionary, "rssi");
+					if (rat.StartsWith("GPRS"))
 					{
-						num2 = 1;
+						ratClass = 1;
 					}
-					else if (value.StartsWith("LTE"))
+					else if (rat.StartsWith("LTE"))
 					{
-						num2 = 3;
+						ratClass = 3;
 					}
-					else if (value.StartsWith("UMTS") || value.StartsWith("EGPRS") || value.StartsWith("HSDPA") || value.StartsWith("HSDPA/HSUPA"))
+					else if (rat.StartsWith("UMTS") || rat.StartsWith("EGPRS") || rat.StartsWith("HSDPA") || rat.StartsWith("HSDPA/HSUPA"))
 					{
-						num2 = 2;
+						ratClass = 2;
 					}
 					else
 					{
-						num2 = 0;
+						ratClass = 0;
 					}
 					// Score = rat class + 1 + rssi/100, e.g. LTE (3) with rssi 25 gives 4.25; a
 					// message with no known rat and rssi 0 scores 0.
-					double num3 = 0.0;
-					if (num2 != 0 || intValue != 0)
+					double score = 0.0;
+					if (ratClass != 0 || rssi != 0)
 					{
-						num3 = (double)num2 + 1.0 + (double)intValue / 100.0;
+						score = ratClass + 1.0 + rssi / 100.0;
 					}
-					this.y = num3;
+					this.y = score;
 
-					this.sY = intValue.ToString();
+					this.sY = rssi.ToString();
 					this.sLegendText = "SSiN";
 					this.IsValid = true;
 				}
@@ -140,65 +139,65 @@ namespace ObdeVik
 		{
 			this.InitMember();
 			this.id = long.Parse(row.Field<string>(0));
-			int num2;
-			int num3;
-			int num4;
+			int xIndex;
+			int yIndex;
+			int seriesIndex;
 			if (isLog)
 			{
 				this.timestamp = row.Field<string>(11);
 				this.audittime = row.Field<string>(6);
 				this.message = row.Field<string>(7);
-				num2 = (int)SQLiteDatabase.GetColLog(colX);
-				num3 = (int)SQLiteDatabase.GetColLog(colY);
-				num4 = (int)SQLiteDatabase.GetColLog(colS);
+				xIndex = (int)SQLiteDatabase.GetColLog(colX);
+				yIndex = (int)SQLiteDatabase.GetColLog(colY);
+				seriesIndex = (int)SQLiteDatabase.GetColLog(colS);
 			}
 			else
 			{
-				num2 = (int)SQLiteDatabase.GetColMeter(colX);
-				num3 = (int)SQLiteDatabase.GetColMeter(colY);
-				num4 = (int)SQLiteDatabase.GetColMeter(colS);
+				xIndex = (int)SQLiteDatabase.GetColMeter(colX);
+				yIndex = (int)SQLiteDatabase.GetColMeter(colY);
+				seriesIndex = (int)SQLiteDatabase.GetColMeter(colS);
 			}
 			if (keyX == "all")
 			{
-				this.sX = row.Field<string>(num2);
+				this.sX = row.Field<string>(xIndex);
 				this.SetValueByType(this.sX, out this.x, typeX);
 			}
 			else
 			{
-				string text = row.Field<string>(num2);
-				Dictionary<string, string> dictionary = ExtString.ToDictionary(text);
+				string xText = row.Field<string>(xIndex);
+				Dictionary<string, string> dictionary = ExtString.ToDictionary(xText);
 				this.sX = ExtDictionary.GetValue(dictionary, keyX);
 				this.SetValueByType(this.sX, out this.x, typeX);
 			}
-			string text2 = row.Field<string>(num3);
+			string yText = row.Field<string>(yIndex);
 			if (keyY == "all")
 			{
-				this.sY = text2;
+				this.sY = yText;
 				this.SetValueByType(this.sY, out this.y, typeY);
 			}
 			else
 			{
 				// Rows whose Y text lacks keyY are rejected before any series lookup.
-				if (!text2.Contains(keyY))
+				if (!yText.Contains(keyY))
 				{
 					return;
 				}
 				// When Y and series share a column, the series key falls back to keyY.
-				string text4 = ((num3 == num4) ? text2 : row.Field<string>(num4));
-				string text3 = (num3 == num4) ? keyY : keyS;
-				if (text3 == "all")
+				string seriesText = ((yIndex == seriesIndex) ? yText : row.Field<string>(seriesIndex));
+				string seriesKey = (yIndex == seriesIndex) ? keyY : keyS;
+				if (seriesKey == "all")
 				{
-					this.sY = text2;
-					this.sLegendText = text4;
+					this.sY = yText;
+					this.sLegendText = seriesText;
 					this.SetValueByType(this.sY, out this.y, typeY);
 				}
 				else
 				{
-					if (!text4.Contains(text3))
+					if (!seriesText.Contains(seriesKey))
 					{
 						return;
 					}
-					Dictionary<string, string> dictionary = ExtString.ToDictionary(text2);
+					Dictionary<string, string> dictionary = ExtString.ToDictionary(yText);
 					// Text that yields no dictionary entries is used whole as the Y value.
 					if (dictionary.Count > 0)
 					{
@@ -206,7 +205,7 @@ namespace ObdeVik
 					}
 					else
 					{
-						this.sY = text2;
+						this.sY = yText;
 					}
 					this.sLegendText = this.sY;
 					this.SetValueByType(this.sY, out this.y, typeY);
@@ -214,12 +213,12 @@ namespace ObdeVik
 			}
 			if (keyS == "all")
 			{
-				this.sLegendText = row.Field<string>(num4);
+				this.sLegendText = row.Field<string>(seriesIndex);
 			}
 			else
 			{
-				string text = row.Field<string>(num4);
-				Dictionary<string, string> dictionary = ExtString.ToDictionary(text);
+				string seriesCell = row.Field<string>(seriesIndex);
+				Dictionary<string, string> dictionary = ExtString.ToDictionary(seriesCell);
 				if (dictionary.ContainsKey(keyS))
 				{
 					this.sLegendText = ExtDictionary.GetValue(dictionary, keyS);
@@ -228,13 +227,13 @@ namespace ObdeVik
 				{
 					// A series cell equal to or containing keyS still counts, with keyS itself as
 					// the legend.
-					if (text == keyS)
+					if (seriesCell == keyS)
 					{
 						this.sLegendText = keyS;
 					}
 					else
 					{
-						if (!text.Contains(keyS))
+						if (!seriesCell.Contains(keyS))
 						{
 							return;
 						}
@@ -274,16 +273,15 @@ namespace ObdeVik
 				' '
 			};
 			string[] array = s.Split(separator);
-			string[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			for (int i = 0; i < array.Length; i++)
 			{
-				string value = array2[i];
+				string value = array[i];
 				if (int.TryParse(value, out num))
 				{
 					break;
 				}
 			}
-			v = (double)num;
+			v = num;
 		}
 
 		/// <summary>
