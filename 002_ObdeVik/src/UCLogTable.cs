@@ -106,10 +106,10 @@ namespace ObdeVik
             {
                 UpdateDGV();
 
-                int num;
-                // Marks the first num rows bold. "all" does not parse, so then nothing is marked.
-                if (int.TryParse(CB_Entrys.Text, out num))
-                    DGV.MarkBold(0, num);
+                int count;
+                // Marks the first count rows bold. "all" does not parse, so then nothing is marked.
+                if (int.TryParse(CB_Entrys.Text, out count))
+                    DGV.MarkBold(0, count);
             }
         }
         private bool UpdateDGV()

@@ -236,10 +236,10 @@ namespace ObdeVik
       else
       {
         DoUpdate();
-        int num;
+        int count;
         // "all" does not parse, so rows are marked bold only for a fixed count.
-        if (int.TryParse(CB_Entrys.Text, out num))
-          ExtDataGridView.MarkBold(DGV, 0, num);
+        if (int.TryParse(CB_Entrys.Text, out count))
+          ExtDataGridView.MarkBold(DGV, 0, count);
       }
     }
 

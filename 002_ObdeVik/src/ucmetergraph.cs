@@ -167,9 +167,9 @@ namespace ObdeVik
 
                         //07-00-60-32-00-FF|OK
                         string[] values = value.Split(';');
-                        foreach (string value2 in values)
+                        foreach (string part in values)
                         {
-                            string[] entry = value2.Split('|');
+                            string[] entry = part.Split('|');
 
                             // A part without '|' is skipped. Anything after the second field is
                             // ignored.
