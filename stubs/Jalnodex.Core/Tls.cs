@@ -1,5 +1,5 @@
 // Replacement for the outside base class Jalnodex.Core.Tls (base of FMain.TlsMgr), which can't be
-// had here; written from its callers in 002_ObdeVik. A TLS client (SslStream) that sends one
+// had here; written from its callers in ObdeVik. A TLS client (SslStream) that sends one
 // HTTP/1.1 request at a time to the gateway at Address, answers an HTTP digest challenge with
 // User/Pass, and hands every outcome to the owner's UI thread. With User set it logs in by digest
 // and presents no client certificate; otherwise the PEM files tlsServer.Cert/Key are the client
