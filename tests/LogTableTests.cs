@@ -6,8 +6,6 @@ using Xunit;
 
 public class LogTableTests
 {
-    private static T Find<T>(Control view, string name) where T : Control { return (T)view.Controls.Find(name, true)[0]; }
-
     /// <summary>
     /// READ of 10, then of "all" entries of a domain from the stand-in gateway: stored in the
     /// device's data database and shown newest first.
@@ -21,16 +19,16 @@ public class LogTableTests
             Assert.True(GatewaySession.WaitFor(() => main.P_Body.Controls[0].ToString().Contains("han-protocol;")));
             ((ToolStripMenuItem)main.MenuLeiste.Items["MenuLog"]).DropDownItems["MenuLogTable"].PerformClick();
             var view = (UCLogTable)main.P_Body.Controls[0];
-            Find<ComboBox>(view, "CB_Domain").SelectedItem = "calibration";
-            Find<ComboBox>(view, "CB_Entrys").SelectedItem = "10";
-            Find<Button>(view, "B_GetEntries").PerformClick();
+            MeterStatusTests.Find<ComboBox>(view, "CB_Domain").SelectedItem = "calibration";
+            MeterStatusTests.Find<ComboBox>(view, "CB_Entrys").SelectedItem = "10";
+            MeterStatusTests.Find<Button>(view, "B_GetEntries").PerformClick();
             Assert.True(GatewaySession.WaitFor(() => view.DGV.Rows.Count == 10));
             Assert.Equal("315", view.DGV.Rows[0].Cells["id"].Value);
             Assert.Equal("warning", view.DGV.Rows[1].Cells["level"].Value);
             Assert.Equal(DateTime.Parse("2026-12-13T04:53:00Z").ToFileTime().ToString(), view.DGV.Rows[1].Cells["timestamp"].Value);
 
-            Find<ComboBox>(view, "CB_Entrys").SelectedItem = "all";
-            Find<Button>(view, "B_GetEntries").PerformClick();
+            MeterStatusTests.Find<ComboBox>(view, "CB_Entrys").SelectedItem = "all";
+            MeterStatusTests.Find<Button>(view, "B_GetEntries").PerformClick();
             Assert.True(GatewaySession.WaitFor(() => view.DGV.Rows.Count == 15));
             Assert.Equal(15L, main.dataDB.GetNumTableRows(tables.log, "calibration"));
         });
@@ -100,7 +98,7 @@ public class LogTableTests
     {
         Assert.Equal("", Answer((main, view) =>
         {
-            var timespan = Find<ComboBox>(view, "CB_Timespan");
+            var timespan = MeterStatusTests.Find<ComboBox>(view, "CB_Timespan");
             timespan.SelectedItem = "Today";
             Assert.Single(view.DGV.Rows);
             Assert.Equal("3", view.DGV.Rows[0].Cells["id"].Value);
