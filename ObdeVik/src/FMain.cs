@@ -84,6 +84,8 @@ public partial class FMain : Form
   private void FMain_FormClosing(object sender, FormClosingEventArgs e)
   {
     tlsMgr.DoDisconnect();
+    // The PEM files that a PFX login wrote are no longer needed once the connection is dropped.
+    FileIO.DeleteTemp();
     // Only the login view and the two graph views get OnClose. Other views are simply dropped.
     if( uccurrent != null)
     {
@@ -241,6 +243,7 @@ public partial class FMain : Form
   public void DoLogout()
   {
     tlsMgr.DoDisconnect();
+    FileIO.DeleteTemp();
     LoadUserControl(UC.LogIn);
   }
 

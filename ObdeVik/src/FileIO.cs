@@ -126,15 +126,26 @@ namespace ObdeVik
             return new List<string>(File.ReadAllLines(path, System.Text.Encoding.GetEncoding(1252)));
         }
 
+        // Files written by WriteTemp and not yet deleted by DeleteTemp.
+        private static readonly List<string> tempFiles = new List<string>();
+
         /// <summary>
         /// Writes the text into a new temporary file with the given extension and returns its
-        /// path.
+        /// path. The file stays until DeleteTemp.
         /// </summary>
         public static string WriteTemp(string content, string extension)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + extension);
             File.WriteAllText(path, content);
+            tempFiles.Add(path);
             return path;
+        }
+
+        /// <summary>Deletes every file that WriteTemp wrote.</summary>
+        public static void DeleteTemp()
+        {
+            foreach (string path in tempFiles) File.Delete(path);
+            tempFiles.Clear();
         }
     }
 }

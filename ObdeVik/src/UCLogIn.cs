@@ -135,7 +135,7 @@ namespace ObdeVik
           {
             if (!ReadPfx(TB_Cert.Text, TB_CertPass.Text, out string cert_pem, out string key_pem)) return;
             // Connect takes file paths, so the PFX contents are written to two temporary PEM
-            // files.
+            // files, which FMain deletes when the connection is dropped.
             cert = FileIO.WriteTemp(cert_pem, ".pem");
             key = FileIO.WriteTemp(key_pem, ".pem");
           }
